@@ -17,6 +17,11 @@ public enum ChapTaskType{
 	ShootHighSpeedBird = 10,					//飞行速度下最高
 }
 
+public enum BoardScoreModel{
+	Big,
+	Small,
+}
+
 public enum ControlModel{
 	Stay,
 	Free,

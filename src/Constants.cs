@@ -1,0 +1,3 @@
+public class Constants {
+    public static string Version = "1.0";
+}
