@@ -16,7 +16,7 @@ namespace UnityEngine
         {
             if (original == null)
             {
-                throw new ArgumentException("The Object you want to instantiate is null.");
+                throw new ArgumentException("Instantiate was given a null original.");
             }
             Object copy = (Object)original.MemberwiseClone();
             copy.name = original.name + "(Clone)";
