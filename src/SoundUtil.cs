@@ -50,12 +50,6 @@ public class SoundUtil : MonoBehaviour
         {
             return;
         }
-        // While audio is paused globally, this returns early, so a sound stopped during the pause
-        // keeps playing once the pause is lifted.
-        if (AudioListener.pause)
-        {
-            return;
-        }
         if (audio.isPlaying)
         {
             audio.Stop();

@@ -152,7 +152,7 @@ public class JobTests
     }
 
     [Fact]
-    public void PausedSoundNeitherStartsNorStops()
+    public void PausedSoundDoesNotStartButStillStops()
     {
         AudioSource playing = new AudioSource();
         playing.Play();
@@ -164,7 +164,7 @@ public class JobTests
         SoundUtil.Stop(playing);
 
         Assert.False(idle.isPlaying);
-        Assert.True(playing.isPlaying);
+        Assert.False(playing.isPlaying);
     }
 
     [Fact]
