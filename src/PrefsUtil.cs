@@ -97,9 +97,9 @@ public class PrefsUtil : MonoBehaviour
         }
     }
 
-    public static void ChangeControlSwitch(ControlSwitch swit)
+    public static void ChangeControlSwitch(ControlSwitch controlSwitch)
     {
-        PlayerPrefs.SetString("control_switch", swit.ToString());
+        PlayerPrefs.SetString("control_switch", controlSwitch.ToString());
     }
 
     public static Language GetLanguage()
@@ -165,9 +165,9 @@ public class PrefsUtil : MonoBehaviour
         }
     }
 
-    public static void ChangeView(String v)
+    public static void ChangeView(String view)
     {
-        PlayerPrefs.SetString("view", v);
+        PlayerPrefs.SetString("view", view);
     }
 
     // 挑战记录成功的关卡
