@@ -9,13 +9,12 @@ public class PrefabUtil : MonoBehaviour {
 	/// object is created at the world origin with no rotation, so callers must position it
 	/// themselves.
 	/// </summary>
-	public static GameObject ProducePrefab(String preName ){
+	public static GameObject ProducePrefab(String prefabName ){
 
 		// Resources.Load returns null for an unknown path, and Instantiate throws an exception on
 		// a null original.
-		var o = Resources.Load (preName);
 		// The "as" cast yields null if the asset that was loaded is not a GameObject.
-		return GameObject.Instantiate (o, Vector3.zero, Quaternion.identity) as GameObject;
+		return GameObject.Instantiate (Resources.Load (prefabName), Vector3.zero, Quaternion.identity) as GameObject;
 
 	}
 }
